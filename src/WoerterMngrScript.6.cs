@@ -1,101 +1,13 @@
 using UnityEngine;
 
-public class WoerterMngrScript : MonoBehaviour {
+public partial class WoerterMngrScript : MonoBehaviour {
 
 	/// <summary>
 	/// Three fields per category, one per difficulty; checkErfolge sums the three for a category
 	/// and compares against 3.
 	/// </summary>
-	public float geschafftProzentberufeLeicht;
-	public float geschafftProzentberufeNormal;
-	public float geschafftProzentberufeSchwer;
-	public float geschafftProzentcomicsLeicht;
-	public float geschafftProzentcomicsNormal;
-	public float geschafftProzentcomicsSchwer;
-	public float geschafftProzentcomputerLeicht;
-	public float geschafftProzentcomputerNormal;
-	public float geschafftProzentcomputerSchwer;
-	public float geschafftProzentdstaedteLeicht;
-	public float geschafftProzentdstaedteNormal;
-	public float geschafftProzentdstaedteSchwer;
-	public float geschafftProzentfilmLeicht;
-	public float geschafftProzentfilmNormal;
-	public float geschafftProzentfilmSchwer;
-	public float geschafftProzentfussballLeicht;
-	public float geschafftProzentfussballNormal;
-	public float geschafftProzentfussballSchwer;
-	public float geschafftProzentgeschichteLeicht;
-	public float geschafftProzentgeschichteNormal;
-	public float geschafftProzentgeschichteSchwer;
-	public float geschafftProzentkoerperLeicht;
-	public float geschafftProzentkoerperNormal;
-	public float geschafftProzentkoerperSchwer;
-	public float geschafftProzentlaenderLeicht;
-	public float geschafftProzentlaenderNormal;
-	public float geschafftProzentlaenderSchwer;
-	public float geschafftProzentmarkenLeicht;
-	public float geschafftProzentmarkenNormal;
-	public float geschafftProzentmarkenSchwer;
-	public float geschafftProzentmodeLeicht;
-	public float geschafftProzentmodeNormal;
-	public float geschafftProzentmodeSchwer;
-	public float geschafftProzentmusikerLeicht;
-	public float geschafftProzentmusikerNormal;
-	public float geschafftProzentmusikerSchwer;
-	public float geschafftProzentnahrungLeicht;
-	public float geschafftProzentnahrungNormal;
-	public float geschafftProzentnahrungSchwer;
-	public float geschafftProzentnamenLeicht;
-	public float geschafftProzentnamenNormal;
-	public float geschafftProzentnamenSchwer;
-	public float geschafftProzentnaturwLeicht;
-	public float geschafftProzentnaturwNormal;
-	public float geschafftProzentnaturwSchwer;
-	public float geschafftProzentpflanzenLeicht;
-	public float geschafftProzentpflanzenNormal;
-	public float geschafftProzentpflanzenSchwer;
-	public float geschafftProzentpromisLeicht;
-	public float geschafftProzentpromisNormal;
-	public float geschafftProzentpromisSchwer;
-	public float geschafftProzentreligionLeicht;
-	public float geschafftProzentreligionNormal;
-	public float geschafftProzentreligionSchwer;
-	public float geschafftProzentsportLeicht;
-	public float geschafftProzentsportNormal;
-	public float geschafftProzentsportSchwer;
-	public float geschafftProzentstaedteLeicht;
-	public float geschafftProzentstaedteNormal;
-	public float geschafftProzentstaedteSchwer;
-	public float geschafftProzentsuessigkeitenLeicht;
-	public float geschafftProzentsuessigkeitenNormal;
-	public float geschafftProzentsuessigkeitenSchwer;
-	public float geschafftProzenttiereLeicht;
-	public float geschafftProzenttiereNormal;
-	public float geschafftProzenttiereSchwer;
 
 
-	public GameObject Erfolg1;
-	public GameObject Erfolg2;
-	public GameObject Erfolg3;
-	public GameObject Erfolg4;
-	public GameObject Erfolg5;
-	public GameObject Erfolg6;
-	public GameObject Erfolg7;
-	public GameObject Erfolg8;
-	public GameObject Erfolg9;
-	public GameObject Erfolg10;
-	public GameObject Erfolg11;
-	public GameObject Erfolg12;
-	public GameObject Erfolg13;
-	public GameObject Erfolg14;
-	public GameObject Erfolg15;
-	public GameObject Erfolg16;
-	public GameObject Erfolg17;
-	public GameObject Erfolg18;
-	public GameObject Erfolg19;
-	public GameObject Erfolg20;
-	public GameObject Erfolg21;
-	public GameObject Erfolg22;
 
 	/// <summary>
 	/// The threshold of 3 assumes each difficulty field holds a completion fraction where 1 means
