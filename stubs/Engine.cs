@@ -52,6 +52,9 @@ namespace UnityEngine
 			Load(IndexOf(scene));
 		}
 
+		/// <summary>An object kept out of the scene, as a prefab is, to be cloned with Instantiate.</summary>
+		public static GameObject Prefab(string name) => new GameObject(name, false);
+
 		public static string SceneName(int index) => scenes[index].Key;
 
 		internal static int IndexOf(string name) => scenes.FindIndex(s => s.Key == name);
