@@ -493,6 +493,7 @@ public class GameManager : MonoBehaviour
         setWortGespielt();
 
         woerterMngr.SetUebrigeWorteKat();
+        woerterMngr.checkErfolge(aktiveKat);
 
         wonGO.SetActive(true);
         var katStringForAPI = string.Empty;

@@ -44,11 +44,11 @@ public class Kat1Manager : MonoBehaviour
 		}
 		if(_anzahlSterne>=2000)
 		{
-			lockedIcons[0].SetActive(false);
+			lockedIcons[2].SetActive(false);
 		}
 		if(_anzahlSterne>=2500)
 		{
-			lockedIcons[1].SetActive(false);
+			lockedIcons[3].SetActive(false);
 		}
 		if(_anzahlSterne>=4000)
 		{

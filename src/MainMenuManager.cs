@@ -62,11 +62,9 @@ public class MainMenuManager : MonoBehaviour {
 			actPos = 4;
 		}
 	}
-	/// <summary>
-	/// This setter records position 5 but does not toggle Kat3GO.
-	/// </summary>
 	public void SetChooseKat3(bool active)
 	{
+		Kat3GO.SetActive(active);
 		if(active == true)
 		{
 			actPos = 5;
@@ -146,6 +144,7 @@ public class MainMenuManager : MonoBehaviour {
 				SetMoreGames(false);
 				SetQuitGO(false);
 				SetChooseKat1(false);
+				SetChooseKat3(false);
 				SetChooseKat2(true);
 				SetChooseSchwierigkeit(false);
 				SetShop(false);

@@ -22,7 +22,7 @@ public class NextKat2 : MonoBehaviour {
 				AudioSource.PlayClipAtPoint(clickSnd, transform.position);
 			}
 			GetComponent<SpriteRenderer>().color = new Color(1,1,1,1);
-			// This sets actPos to 5 only; SetChooseKat3 does not activate Kat3GO.
+			// Shows screen 3 and sets actPos to 5.
 			mmMngr.SetChooseKat3(true);
 			// Calling this with false hides screen 2 and leaves actPos at 5.
 			mmMngr.SetChooseKat2(false);
