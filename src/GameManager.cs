@@ -182,6 +182,11 @@ public class GameManager : MonoBehaviour
 
                 foreach (char item in wort2CharDupRemoved)
                 {
+                    // A letter of the first word already has its tile, and one tap shows it in both words.
+                    if (System.Array.IndexOf(wort1CharDupRemoved, item) >= 0)
+                    {
+                        continue;
+                    }
                     var rnd = Random.value;
                     var go = (GameObject)Instantiate(Buchstabe, new Vector3(-2.98f + 6.0f * (rnd), 8.14f + (rnd * 2.0f), 0), transform.rotation);
 
