@@ -16,7 +16,7 @@ namespace UnityEngine
 	public static class Engine
 	{
 		/// <summary>Game time that one frame takes, in seconds.</summary>
-		public const float Step = 0.1f;
+		const float Step = 0.1f;
 
 		internal static readonly List<GameObject> roots = new List<GameObject>();
 		internal static readonly List<Object> destroyQueue = new List<Object>();
@@ -55,7 +55,7 @@ namespace UnityEngine
 		/// <summary>An object kept out of the scene, as a prefab is, to be cloned with Instantiate.</summary>
 		public static GameObject Prefab(string name) => new GameObject(name, false);
 
-		public static string SceneName(int index) => scenes[index].Key;
+		internal static string SceneName(int index) => scenes[index].Key;
 
 		internal static int IndexOf(string name) => scenes.FindIndex(s => s.Key == name);
 
@@ -126,7 +126,7 @@ namespace UnityEngine
 				routines.Add(new Routine { owner = owner, body = body, wake = time + ((body.Current as WaitForSeconds)?.seconds ?? 0) });
 		}
 
-		public static void Frame()
+		static void Frame()
 		{
 			foreach (var m in Scripts)
 				if (!m.started && Live(m))
@@ -162,8 +162,7 @@ namespace UnityEngine
 
 		static void Remove(Object o)
 		{
-			var go = o as GameObject ?? (o as Component)?.gameObject;
-			if (go == null) return;
+			var go = (GameObject)o;
 			if (go.transform.parent != null) go.transform.parent.children.Remove(go.transform);
 			else roots.Remove(go);
 			Gone(go);
@@ -189,7 +188,7 @@ namespace UnityEngine
 			go.components.OfType<MonoBehaviour>().Any(m => Method(m, "OnMouseDown") != null || Method(m, "OnMouseUp") != null);
 
 		/// <summary>The active clickable object of that name, or else the one whose text shows it.</summary>
-		public static GameObject Target(string what)
+		static GameObject Target(string what)
 		{
 			var clickable = Objects.Where(g => g.activeInHierarchy && Clickable(g)).ToList();
 			return clickable.FirstOrDefault(g => g.name == what)

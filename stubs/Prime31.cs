@@ -15,7 +15,6 @@ namespace Prime31
 
 		public static void displayInterstitial()
 		{
-			if (!loaded) return;
 			loaded = false;
 			Console.WriteLine("Interstitial ad shown");
 		}

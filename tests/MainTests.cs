@@ -6,9 +6,9 @@ using Xunit;
 public class MainTests : GameTest
 {
 	// comicsSchwer ends in "Thumper", "Tramp" (64 words); markenLeicht ends in "Ralph Lauren" (42 words).
-	void Comics(int played, string schwierigkeit = "schwer")
+	void Comics(int played)
 	{
-		Prefs("AktiveKategorie", "Comics", "Schwierigkeit", schwierigkeit, "geschaffteWorteComicsSchwer", Played(played));
+		Prefs("AktiveKategorie", "Comics", "Schwierigkeit", "schwer", "geschaffteWorteComicsSchwer", Played(played));
 	}
 
 	static string[] Tiles => Engine.Objects.Where(g => g.name == "Buchstabe(Clone)").Select(g => g.GetComponentInChildren<UnityEngine.UI.Text>().text).ToArray();
