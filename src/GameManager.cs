@@ -262,7 +262,7 @@ public class GameManager : MonoBehaviour
                 }
                 else
                 {
-                    str = alphabet[Mathf.RoundToInt(alphabet.Length * Random.value - 1)].ToString();
+                    str = alphabet[Random.Range(0, alphabet.Length)].ToString();
                 }
 
                 var go = (GameObject)Instantiate(Buchstabe, new Vector3(-2.98f + 6.0f * (rnd), 8.14f + (rnd * 2.0f), 0), transform.rotation);

@@ -57,7 +57,7 @@ public class MainTests : GameTest
 	[Fact]
 	public void ARightLetterShowsEverywhereAndAWrongOneCostsASixth()
 	{
-		Prefs("AktiveKategorie", "Staedte", "Schwierigkeit", "einfach", "geschaffteWorteStaedteLeicht", Played(19) + ",1");
+		Prefs("AktiveKategorie", "Staedte", "Schwierigkeit", "einfach", "geschaffteWorteStaedteLeicht", Played(19) + ",1,1");
 		Start("Main");
 		Assert.Equal("Albuquerque", Word);
 		Tap("U");
@@ -75,14 +75,15 @@ public class MainTests : GameTest
 		Prefs("Sterne", 40);
 		Comics(62);
 		Start("Main");
-		Assert.Equal("Thumper", Word);
+		var index = System.Array.IndexOf(new[] { "Thumper", "Tramp" }, Word);
+		Assert.NotEqual(-1, index);
 		Solve();
 		Assert.True(Shown("Won"));
 		Assert.Equal("Comics", Text("KatLabel"));
 		Assert.Equal(63f / 64, ScaleX("KatFortschrittBalken"), 4);
-		Assert.Equal("47", Text("SterneText"));
-		Assert.Equal(47, PlayerPrefs.GetInt("Sterne"));
-		Assert.Equal(Played(62) + ",0", PlayerPrefs.GetString("geschaffteWorteComicsSchwer"));
+		Assert.Equal((40 + Word.Length).ToString(), Text("SterneText"));
+		Assert.Equal(40 + Word.Length, PlayerPrefs.GetInt("Sterne"));
+		Assert.Equal(Played(62) + "," + index, PlayerPrefs.GetString("geschaffteWorteComicsSchwer"));
 	}
 
 	[Fact]
@@ -139,9 +140,10 @@ public class MainTests : GameTest
 	{
 		Comics(62);
 		Start("Main");
+		var erstes = Word;
 		Solve();
 		Click("NextWordBtn");
-		Assert.Equal("Tramp", Word);
+		Assert.Equal(new[] { "Thumper", "Tramp" }.Single(w => w != erstes), Word);
 		Assert.False(Shown("Won"));
 	}
 

@@ -23,11 +23,18 @@ public class WoerterTests : GameTest
 		Prefs("AktiveKategorie", "Comics", "Schwierigkeit", "schwer");
 		Start("Main");
 		var liste = Woerter.comicsSchwer;
-		// Removing index 1 again and again leaves the first and the last word, and Range(0, 1) takes the first.
+		// Removing index 1 again and again leaves the first and the last word, and either of them comes.
 		PlayerPrefs.SetString("geschaffteWorteComicsSchwer", string.Join(",", System.Linq.Enumerable.Repeat("1", liste.Length - 2)));
 		Woerter.SetUebrigeWorteKat();
-		Assert.Equal(liste[0], Woerter.getUebrigesWort("Comics", "schwer"));
-		Assert.Equal(0, Woerter.getWortIndex());
+		var uebrig = new[] { liste[0], liste[liste.Length - 1] };
+		var gezogen = new System.Collections.Generic.HashSet<string>();
+		for (int i = 0; i < 40; i++)
+		{
+			var wort = Woerter.getUebrigesWort("Comics", "schwer");
+			Assert.Equal(System.Array.IndexOf(uebrig, wort), Woerter.getWortIndex());
+			gezogen.Add(wort);
+		}
+		Assert.Equal(2, gezogen.Count);
 		PlayerPrefs.SetString("geschaffteWorteComicsSchwer", Played(liste.Length));
 		Woerter.SetUebrigeWorteKat();
 		Assert.Equal("KatDurchGespielt", Woerter.getUebrigesWort("Comics", "schwer"));
