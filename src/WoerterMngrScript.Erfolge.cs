@@ -3,13 +3,6 @@ using UnityEngine;
 public partial class WoerterMngrScript : MonoBehaviour {
 
 	/// <summary>
-	/// Three fields per category, one per difficulty; checkErfolge sums the three for a category
-	/// and compares against 3.
-	/// </summary>
-
-
-
-	/// <summary>
 	/// The threshold of 3 assumes each difficulty field holds a completion fraction where 1 means
 	/// done, so the sum reaches 3 only when all three difficulties are complete. Partial progress
 	/// such as 1 + 1 + 0.99 = 2.99 does not unlock it. Values above 1 in one field could reach 3
