@@ -173,7 +173,7 @@ public class GameManager : MonoBehaviour
                     var rnd = Random.value;
                     // x and y both come from the same random value, so each tile starts somewhere
                     // on the line from (-2.98, 8.14) to (3.02, 10.14).
-                    var go = (GameObject)Instantiate(Buchstabe, new Vector3(-2.98f + 6.0f * (rnd), 8.14f + (rnd * 2.0f), 0), transform.rotation);
+                    var go = Instantiate(Buchstabe, new Vector3(-2.98f + 6.0f * (rnd), 8.14f + (rnd * 2.0f), 0), transform.rotation);
 
                     go.GetComponent<BoxClicked>().value = item.ToString().ToUpper();
                     go.GetComponentInChildren<Text>().text = item.ToString().ToUpper();
@@ -188,7 +188,7 @@ public class GameManager : MonoBehaviour
                         continue;
                     }
                     var rnd = Random.value;
-                    var go = (GameObject)Instantiate(Buchstabe, new Vector3(-2.98f + 6.0f * (rnd), 8.14f + (rnd * 2.0f), 0), transform.rotation);
+                    var go = Instantiate(Buchstabe, new Vector3(-2.98f + 6.0f * (rnd), 8.14f + (rnd * 2.0f), 0), transform.rotation);
 
                     go.GetComponent<BoxClicked>().value = item.ToString().ToUpper();
                     go.GetComponentInChildren<Text>().text = item.ToString().ToUpper();
@@ -220,7 +220,7 @@ public class GameManager : MonoBehaviour
                 foreach (char item in wort1CharDupRemoved)
                 {
                     var rnd = Random.value;
-                    var go = (GameObject)Instantiate(Buchstabe, new Vector3(-2.98f + 6.0f * (rnd), 8.14f + (rnd * 2.0f), 0), transform.rotation);
+                    var go = Instantiate(Buchstabe, new Vector3(-2.98f + 6.0f * (rnd), 8.14f + (rnd * 2.0f), 0), transform.rotation);
 
 
                     go.GetComponent<BoxClicked>().value = item.ToString().ToUpper();
@@ -258,14 +258,14 @@ public class GameManager : MonoBehaviour
                 // up are further letters picked at random, and those may repeat.
                 if (i < alphabet.Length)
                 {
-                    str = alphabet[i].ToString();
+                    str = alphabet[i];
                 }
                 else
                 {
-                    str = alphabet[Random.Range(0, alphabet.Length)].ToString();
+                    str = alphabet[Random.Range(0, alphabet.Length)];
                 }
 
-                var go = (GameObject)Instantiate(Buchstabe, new Vector3(-2.98f + 6.0f * (rnd), 8.14f + (rnd * 2.0f), 0), transform.rotation);
+                var go = Instantiate(Buchstabe, new Vector3(-2.98f + 6.0f * (rnd), 8.14f + (rnd * 2.0f), 0), transform.rotation);
 
                 go.GetComponent<BoxClicked>().value = str.ToUpper();
                 go.GetComponentInChildren<Text>().text = str.ToUpper();
