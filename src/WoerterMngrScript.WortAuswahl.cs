@@ -71,7 +71,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered list, not to berufeLeicht. With
                     // berufeLeicht = [A, B, C, D] and stored "1", the filtered list is [A, C, D],
@@ -117,7 +117,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // The index is a position in the filtered list, so it is only comparable with
                     // berufeNormal when nothing has been removed.
@@ -159,7 +159,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex is overwritten with this filtered-list position.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -207,7 +207,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of comicsLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -247,7 +247,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of comicsNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -287,7 +287,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of comicsSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -333,7 +333,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of computerLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -373,7 +373,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of computerNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -413,7 +413,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of computerSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -461,7 +461,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of dstaedteLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -501,7 +501,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of dstaedteNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -541,7 +541,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of dstaedteSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -586,7 +586,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of filmLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -626,7 +626,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of filmNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -666,7 +666,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of filmSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -712,7 +712,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of fussballLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -752,7 +752,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of fussballNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -792,7 +792,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of fussballSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -838,7 +838,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of geschichteLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -878,7 +878,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of geschichteNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -918,7 +918,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of geschichteSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -963,7 +963,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of koerperLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1003,7 +1003,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of koerperNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1043,7 +1043,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of koerperSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1088,7 +1088,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of laenderLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1128,7 +1128,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of laenderNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1168,7 +1168,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of laenderSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1213,7 +1213,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of markenLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1253,7 +1253,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of markenNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1293,7 +1293,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of markenSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1338,7 +1338,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of modeLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1378,7 +1378,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of modeNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1418,7 +1418,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of modeSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1463,7 +1463,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of musikerLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1503,7 +1503,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of musikerNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1543,7 +1543,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of musikerSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1588,7 +1588,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of nahrungLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1628,7 +1628,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of nahrungNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1668,7 +1668,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of nahrungSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1713,7 +1713,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of namenLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1753,7 +1753,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of namenNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1793,7 +1793,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of namenSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1840,7 +1840,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of naturwLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1880,7 +1880,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of naturwNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1920,7 +1920,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of naturwSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -1966,7 +1966,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of pflanzenLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2006,7 +2006,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of pflanzenNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2046,7 +2046,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of pflanzenSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2091,7 +2091,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of promisLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2131,7 +2131,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of promisNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2171,7 +2171,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of promisSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2217,7 +2217,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of religionLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2257,7 +2257,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of religionNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2297,7 +2297,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of religionSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2342,7 +2342,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of sportLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2382,7 +2382,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of sportNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2422,7 +2422,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of sportSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2469,7 +2469,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of staedteLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2509,7 +2509,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of staedteNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2549,7 +2549,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of staedteSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2595,7 +2595,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of suessigkeitenLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2635,7 +2635,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of suessigkeitenNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2675,7 +2675,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of suessigkeitenSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2722,7 +2722,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of tiereLeicht.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2762,7 +2762,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of tiereNormal.
                     rueckgabeWort = bearbeiteteListe[randIndex];
@@ -2802,7 +2802,7 @@ public partial class WoerterMngrScript : MonoBehaviour
                     }
 
                     //aus dem wörter pool von der restlichen liste eins nehmen
-                    randIndex = Random.Range(0, bearbeiteteListe.ToArray().Length);
+                    randIndex = Random.Range(0, bearbeiteteListe.Count);
 
                     // randIndex refers to the filtered copy of tiereSchwer.
                     rueckgabeWort = bearbeiteteListe[randIndex];
