@@ -19,11 +19,9 @@ public class BewertenMngr : MonoBehaviour
             // Once a "HatBewertet" key exists, the prompt never appears again.
             if (!PlayerPrefs.HasKey("HatBewertet"))
             {
-                DateTime tempCurrentTime = DateTime.Now;
-                long temp = Convert.ToInt64(PlayerPrefs.GetString("appBewertenZeit"));
-                DateTime oldDateTime = DateTime.FromBinary(temp);
+                DateTime oldDateTime = DateTime.FromBinary(Convert.ToInt64(PlayerPrefs.GetString("appBewertenZeit")));
 
-                System.TimeSpan diff = tempCurrentTime.Subtract(oldDateTime);
+                System.TimeSpan diff = DateTime.Now.Subtract(oldDateTime);
 
                 // 86400 seconds is 24 hours. Resetting the timestamp below limits the prompt to
                 // once per day.
