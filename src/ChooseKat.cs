@@ -42,71 +42,71 @@ public class ChooseKat : MonoBehaviour
                     Instantiate(HinweisZuWenigSterne);
                     // Maps the internal category name to its English display name. Unknown types
                     // are shown unchanged.
-                    string tmp = type;
+                    string katTitel = type;
                     if (type == "Comics")
                     {
-                        tmp = "Comics";
+                        katTitel = "Comics";
                     }
                     else if (type == "Computer")
                     {
-                        tmp = "Computer";
+                        katTitel = "Computer";
                     }
                     else if (type == "Film")
                     {
-                        tmp = "Movies";
+                        katTitel = "Movies";
                     }
                     else if (type == "Geschichte")
                     {
-                        tmp = "History";
+                        katTitel = "History";
                     }
                     else if (type == "Koerper")
                     {
-                        tmp = "Body";
+                        katTitel = "Body";
                     }
                     else if (type == "Laender")
                     {
-                        tmp = "Countries";
+                        katTitel = "Countries";
                     }
                     else if (type == "Marken")
                     {
-                        tmp = "Brands";
+                        katTitel = "Brands";
                     }
                     else if (type == "Nahrung")
                     {
-                        tmp = "Food";
+                        katTitel = "Food";
                     }
                     else if (type == "Naturwissenschaften")
                     {
-                        tmp = "Science";
+                        katTitel = "Science";
                     }
                     else if (type == "Pflanzen")
                     {
-                        tmp = "Plants";
+                        katTitel = "Plants";
                     }
                     else if (type == "Promis")
                     {
-                        tmp = "Celebrities";
+                        katTitel = "Celebrities";
                     }
                     else if (type == "Religion")
                     {
-                        tmp = "Religion";
+                        katTitel = "Religion";
                     }
                     else if (type == "Sport")
                     {
-                        tmp = "Sports";
+                        katTitel = "Sports";
                     }
                     else if (type == "Staedte")
                     {
-                        tmp = "Cities";
+                        katTitel = "Cities";
                     }
                     else if (type == "Tiere")
                     {
-                        tmp = "Animals";
+                        katTitel = "Animals";
                     }
                     // The lookup runs after Instantiate, so it can find a text inside the new
                     // hint. For example, "Tiere" needing 500 gives "...category ANIMALS you need
                     // 500 stars".
-                    GameObject.Find("ZuWenigTxt").GetComponent<Text>().text = "You have not enough stars! For the category " + tmp.ToUpper() + " you need " + benSterne + " stars";
+                    GameObject.Find("ZuWenigTxt").GetComponent<Text>().text = "You have not enough stars! For the category " + katTitel.ToUpper() + " you need " + benSterne + " stars";
                 }
 
             }

@@ -501,69 +501,69 @@ public class GameManager : MonoBehaviour
         woerterMngr.checkErfolge(aktiveKat);
 
         wonGO.SetActive(true);
-        var katStringForAPI = string.Empty;
+        var katTitel = string.Empty;
         if (aktiveKat == "Comics")
         {
-            katStringForAPI = "Comics";
+            katTitel = "Comics";
         }
         else if (aktiveKat == "Computer")
         {
-            katStringForAPI = "Computer";
+            katTitel = "Computer";
         }
         else if (aktiveKat == "Film")
         {
-            katStringForAPI = "Movies";
+            katTitel = "Movies";
         }
         else if (aktiveKat == "Geschichte")
         {
-            katStringForAPI = "History";
+            katTitel = "History";
         }
         else if (aktiveKat == "Koerper")
         {
-            katStringForAPI = "Body";
+            katTitel = "Body";
         }
         else if (aktiveKat == "Laender")
         {
-            katStringForAPI = "Countries";
+            katTitel = "Countries";
         }
         else if (aktiveKat == "Marken")
         {
-            katStringForAPI = "Brands";
+            katTitel = "Brands";
         }
         else if (aktiveKat == "Nahrung")
         {
-            katStringForAPI = "Food";
+            katTitel = "Food";
         }
         else if (aktiveKat == "Naturwissenschaften")
         {
-            katStringForAPI = "Science";
+            katTitel = "Science";
         }
         else if (aktiveKat == "Pflanzen")
         {
-            katStringForAPI = "Plants";
+            katTitel = "Plants";
         }
         else if (aktiveKat == "Promis")
         {
-            katStringForAPI = "Celebrities";
+            katTitel = "Celebrities";
         }
         else if (aktiveKat == "Religion")
         {
-            katStringForAPI = "Religion";
+            katTitel = "Religion";
         }
         else if (aktiveKat == "Sport")
         {
-            katStringForAPI = "Sports";
+            katTitel = "Sports";
         }
         else if (aktiveKat == "Staedte")
         {
-            katStringForAPI = "Cities";
+            katTitel = "Cities";
         }
         else if (aktiveKat == "Tiere")
         {
-            katStringForAPI = "Animals";
+            katTitel = "Animals";
         }
         // Categories without a mapping above, such as Berufe or Mode, get an empty label.
-        wonGO.GetComponentInChildren<Text>().text = katStringForAPI;
+        wonGO.GetComponentInChildren<Text>().text = katTitel;
 
         switch (aktiveKat)
         {
@@ -1132,68 +1132,68 @@ public class GameManager : MonoBehaviour
         }
 
         wonGO.SetActive(true);
-        var katStringForAPI = string.Empty;
+        var katTitel = string.Empty;
         if (aktiveKat == "Comics")
         {
-            katStringForAPI = "Comics";
+            katTitel = "Comics";
         }
         else if (aktiveKat == "Computer")
         {
-            katStringForAPI = "Computer";
+            katTitel = "Computer";
         }
         else if (aktiveKat == "Film")
         {
-            katStringForAPI = "Movies";
+            katTitel = "Movies";
         }
         else if (aktiveKat == "Geschichte")
         {
-            katStringForAPI = "History";
+            katTitel = "History";
         }
         else if (aktiveKat == "Koerper")
         {
-            katStringForAPI = "Body";
+            katTitel = "Body";
         }
         else if (aktiveKat == "Laender")
         {
-            katStringForAPI = "Countries";
+            katTitel = "Countries";
         }
         else if (aktiveKat == "Marken")
         {
-            katStringForAPI = "Brands";
+            katTitel = "Brands";
         }
         else if (aktiveKat == "Nahrung")
         {
-            katStringForAPI = "Food";
+            katTitel = "Food";
         }
         else if (aktiveKat == "Naturwissenschaften")
         {
-            katStringForAPI = "Science";
+            katTitel = "Science";
         }
         else if (aktiveKat == "Pflanzen")
         {
-            katStringForAPI = "Plants";
+            katTitel = "Plants";
         }
         else if (aktiveKat == "Promis")
         {
-            katStringForAPI = "Celebrities";
+            katTitel = "Celebrities";
         }
         else if (aktiveKat == "Religion")
         {
-            katStringForAPI = "Religion";
+            katTitel = "Religion";
         }
         else if (aktiveKat == "Sport")
         {
-            katStringForAPI = "Sports";
+            katTitel = "Sports";
         }
         else if (aktiveKat == "Staedte")
         {
-            katStringForAPI = "Cities";
+            katTitel = "Cities";
         }
         else if (aktiveKat == "Tiere")
         {
-            katStringForAPI = "Animals";
+            katTitel = "Animals";
         }
-        wonGO.GetComponentInChildren<Text>().text = katStringForAPI;
+        wonGO.GetComponentInChildren<Text>().text = katTitel;
 
 
         switch (aktiveKat)
