@@ -64,19 +64,19 @@ public class Kat2Manager : MonoBehaviour {
 		_woerterMngr.SetUebrigeWorteKat(); //Gehe auf die Prozentwerte jeder Subkategorie
 
 		//Berechne Naturwissenschaftenprozente:
-		int tempAbbgrbeiteteArray = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		int geloesteWoerter = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
 		// Solved words per difficulty are length times the solved fraction, rounded. Example: 40
 		// words at 0.33 gives 13.2, which rounds to 13.
-		tempAbbgrbeiteteArray = Mathf.RoundToInt (_woerterMngr.naturwLeicht.Length * _woerterMngr.geschafftProzentnaturwLeicht);
-		tempAbbgrbeiteteArray += Mathf.RoundToInt (_woerterMngr.naturwNormal.Length * _woerterMngr.geschafftProzentnaturwNormal);
-		tempAbbgrbeiteteArray += Mathf.RoundToInt (_woerterMngr.naturwSchwer.Length * _woerterMngr.geschafftProzentnaturwSchwer);
-		int tempAnzgesamtWoerter = 0; 
-		tempAnzgesamtWoerter = _woerterMngr.naturwLeicht.Length;
-		tempAnzgesamtWoerter += _woerterMngr.naturwNormal.Length;
-		tempAnzgesamtWoerter += _woerterMngr.naturwSchwer.Length;
+		geloesteWoerter = Mathf.RoundToInt (_woerterMngr.naturwLeicht.Length * _woerterMngr.geschafftProzentnaturwLeicht);
+		geloesteWoerter += Mathf.RoundToInt (_woerterMngr.naturwNormal.Length * _woerterMngr.geschafftProzentnaturwNormal);
+		geloesteWoerter += Mathf.RoundToInt (_woerterMngr.naturwSchwer.Length * _woerterMngr.geschafftProzentnaturwSchwer);
+		int woerterGesamt = 0; 
+		woerterGesamt = _woerterMngr.naturwLeicht.Length;
+		woerterGesamt += _woerterMngr.naturwNormal.Length;
+		woerterGesamt += _woerterMngr.naturwSchwer.Length;
 		// Total solved divided by the total word count of all three difficulties. If all three
 		// arrays are empty the divisor is 0 and float division gives NaN, not an exception.
-		float berProzent = (float)tempAbbgrbeiteteArray / (float)tempAnzgesamtWoerter;
+		float berProzent = (float)geloesteWoerter / (float)woerterGesamt;
 		// Rounding each difficulty separately can push the sum slightly above the total, so the
 		// value is capped at 100 %.
 		if(berProzent > 1)
@@ -91,15 +91,15 @@ public class Kat2Manager : MonoBehaviour {
 		GameObject.Find("ProzentNaturwissenschaftenTxt").GetComponent<Text> ().text = (berProzent*100).ToString("0")+ " %";
 
 		//Berechne Pflanzenprozente:
-		int tempAbbgrbeiteteArrayPflanzen = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
-		tempAbbgrbeiteteArrayPflanzen = Mathf.RoundToInt (_woerterMngr.pflanzenLeicht.Length * _woerterMngr.geschafftProzentpflanzenLeicht);
-		tempAbbgrbeiteteArrayPflanzen += Mathf.RoundToInt (_woerterMngr.pflanzenNormal.Length * _woerterMngr.geschafftProzentpflanzenNormal);
-		tempAbbgrbeiteteArrayPflanzen += Mathf.RoundToInt (_woerterMngr.pflanzenSchwer.Length * _woerterMngr.geschafftProzentpflanzenSchwer);
-		int tempAnzgesamtWoerterPflanzen = 0; 
-		tempAnzgesamtWoerterPflanzen = _woerterMngr.pflanzenLeicht.Length;
-		tempAnzgesamtWoerterPflanzen += _woerterMngr.pflanzenNormal.Length;
-		tempAnzgesamtWoerterPflanzen += _woerterMngr.pflanzenSchwer.Length;
-		float berProzentPflanzen = (float)tempAbbgrbeiteteArrayPflanzen / (float)tempAnzgesamtWoerterPflanzen;
+		int geloesteWoerterPflanzen = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		geloesteWoerterPflanzen = Mathf.RoundToInt (_woerterMngr.pflanzenLeicht.Length * _woerterMngr.geschafftProzentpflanzenLeicht);
+		geloesteWoerterPflanzen += Mathf.RoundToInt (_woerterMngr.pflanzenNormal.Length * _woerterMngr.geschafftProzentpflanzenNormal);
+		geloesteWoerterPflanzen += Mathf.RoundToInt (_woerterMngr.pflanzenSchwer.Length * _woerterMngr.geschafftProzentpflanzenSchwer);
+		int woerterGesamtPflanzen = 0; 
+		woerterGesamtPflanzen = _woerterMngr.pflanzenLeicht.Length;
+		woerterGesamtPflanzen += _woerterMngr.pflanzenNormal.Length;
+		woerterGesamtPflanzen += _woerterMngr.pflanzenSchwer.Length;
+		float berProzentPflanzen = (float)geloesteWoerterPflanzen / (float)woerterGesamtPflanzen;
 		if(berProzentPflanzen > 1)
 		{
 			berProzentPflanzen = 1;
@@ -110,15 +110,15 @@ public class Kat2Manager : MonoBehaviour {
 		GameObject.Find("ProzentPflanzenTxt").GetComponent<Text> ().text = (berProzentPflanzen*100).ToString("0")+ " %";
 
 		//Berechne Promisprozente:
-		int tempAbbgrbeiteteArrayPromis = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
-		tempAbbgrbeiteteArrayPromis = Mathf.RoundToInt (_woerterMngr.promisLeicht.Length * _woerterMngr.geschafftProzentpromisLeicht);
-		tempAbbgrbeiteteArrayPromis += Mathf.RoundToInt (_woerterMngr.promisNormal.Length * _woerterMngr.geschafftProzentpromisNormal);
-		tempAbbgrbeiteteArrayPromis += Mathf.RoundToInt (_woerterMngr.promisSchwer.Length * _woerterMngr.geschafftProzentpromisSchwer);
-		int tempAnzgesamtWoerterPromis = 0; 
-		tempAnzgesamtWoerterPromis = _woerterMngr.promisLeicht.Length;
-		tempAnzgesamtWoerterPromis += _woerterMngr.promisNormal.Length;
-		tempAnzgesamtWoerterPromis += _woerterMngr.promisSchwer.Length;
-		float berProzentPromis = (float)tempAbbgrbeiteteArrayPromis / (float)tempAnzgesamtWoerterPromis;
+		int geloesteWoerterPromis = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		geloesteWoerterPromis = Mathf.RoundToInt (_woerterMngr.promisLeicht.Length * _woerterMngr.geschafftProzentpromisLeicht);
+		geloesteWoerterPromis += Mathf.RoundToInt (_woerterMngr.promisNormal.Length * _woerterMngr.geschafftProzentpromisNormal);
+		geloesteWoerterPromis += Mathf.RoundToInt (_woerterMngr.promisSchwer.Length * _woerterMngr.geschafftProzentpromisSchwer);
+		int woerterGesamtPromis = 0; 
+		woerterGesamtPromis = _woerterMngr.promisLeicht.Length;
+		woerterGesamtPromis += _woerterMngr.promisNormal.Length;
+		woerterGesamtPromis += _woerterMngr.promisSchwer.Length;
+		float berProzentPromis = (float)geloesteWoerterPromis / (float)woerterGesamtPromis;
 		if(berProzentPromis > 1)
 		{
 			berProzentPromis = 1;
@@ -127,15 +127,15 @@ public class Kat2Manager : MonoBehaviour {
 		GameObject.Find("ProzentPromisTxt").GetComponent<Text> ().text = (berProzentPromis*100).ToString("0")+ " %";
 
 		//Berechne Religionprozente:
-		int tempAbbgrbeiteteArrayReligion = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
-		tempAbbgrbeiteteArrayReligion = Mathf.RoundToInt (_woerterMngr.religionLeicht.Length * _woerterMngr.geschafftProzentreligionLeicht);
-		tempAbbgrbeiteteArrayReligion += Mathf.RoundToInt (_woerterMngr.religionNormal.Length * _woerterMngr.geschafftProzentreligionNormal);
-		tempAbbgrbeiteteArrayReligion += Mathf.RoundToInt (_woerterMngr.religionSchwer.Length * _woerterMngr.geschafftProzentreligionSchwer);
-		int tempAnzgesamtWoerterReligion = 0; 
-		tempAnzgesamtWoerterReligion = _woerterMngr.religionLeicht.Length;
-		tempAnzgesamtWoerterReligion += _woerterMngr.religionNormal.Length;
-		tempAnzgesamtWoerterReligion += _woerterMngr.religionSchwer.Length;
-		float berProzentReligion = (float)tempAbbgrbeiteteArrayReligion / (float)tempAnzgesamtWoerterReligion;
+		int geloesteWoerterReligion = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		geloesteWoerterReligion = Mathf.RoundToInt (_woerterMngr.religionLeicht.Length * _woerterMngr.geschafftProzentreligionLeicht);
+		geloesteWoerterReligion += Mathf.RoundToInt (_woerterMngr.religionNormal.Length * _woerterMngr.geschafftProzentreligionNormal);
+		geloesteWoerterReligion += Mathf.RoundToInt (_woerterMngr.religionSchwer.Length * _woerterMngr.geschafftProzentreligionSchwer);
+		int woerterGesamtReligion = 0; 
+		woerterGesamtReligion = _woerterMngr.religionLeicht.Length;
+		woerterGesamtReligion += _woerterMngr.religionNormal.Length;
+		woerterGesamtReligion += _woerterMngr.religionSchwer.Length;
+		float berProzentReligion = (float)geloesteWoerterReligion / (float)woerterGesamtReligion;
 		if(berProzentReligion > 1)
 		{
 			berProzentReligion = 1;
@@ -144,15 +144,15 @@ public class Kat2Manager : MonoBehaviour {
 		GameObject.Find("ProzentReligionTxt").GetComponent<Text> ().text = (berProzentReligion*100).ToString("0")+ " %";
 
 		//Berechne Sportprozente:
-		int tempAbbgrbeiteteArraySport = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
-		tempAbbgrbeiteteArraySport = Mathf.RoundToInt (_woerterMngr.sportLeicht.Length * _woerterMngr.geschafftProzentsportLeicht);
-		tempAbbgrbeiteteArraySport += Mathf.RoundToInt (_woerterMngr.sportNormal.Length * _woerterMngr.geschafftProzentsportNormal);
-		tempAbbgrbeiteteArraySport += Mathf.RoundToInt (_woerterMngr.sportSchwer.Length * _woerterMngr.geschafftProzentsportSchwer);
-		int tempAnzgesamtWoerterSport = 0; 
-		tempAnzgesamtWoerterSport = _woerterMngr.sportLeicht.Length;
-		tempAnzgesamtWoerterSport += _woerterMngr.sportNormal.Length;
-		tempAnzgesamtWoerterSport += _woerterMngr.sportSchwer.Length;
-		float berProzentSport = (float)tempAbbgrbeiteteArraySport / (float)tempAnzgesamtWoerterSport;
+		int geloesteWoerterSport = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		geloesteWoerterSport = Mathf.RoundToInt (_woerterMngr.sportLeicht.Length * _woerterMngr.geschafftProzentsportLeicht);
+		geloesteWoerterSport += Mathf.RoundToInt (_woerterMngr.sportNormal.Length * _woerterMngr.geschafftProzentsportNormal);
+		geloesteWoerterSport += Mathf.RoundToInt (_woerterMngr.sportSchwer.Length * _woerterMngr.geschafftProzentsportSchwer);
+		int woerterGesamtSport = 0; 
+		woerterGesamtSport = _woerterMngr.sportLeicht.Length;
+		woerterGesamtSport += _woerterMngr.sportNormal.Length;
+		woerterGesamtSport += _woerterMngr.sportSchwer.Length;
+		float berProzentSport = (float)geloesteWoerterSport / (float)woerterGesamtSport;
 		if(berProzentSport > 1)
 		{
 			berProzentSport = 1;
@@ -161,15 +161,15 @@ public class Kat2Manager : MonoBehaviour {
 		GameObject.Find("ProzentSportTxt").GetComponent<Text> ().text = (berProzentSport*100).ToString("0")+ " %";
 
 		//Berechne Tiereprozente:
-		int tempAbbgrbeiteteArrayTiere = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
-		tempAbbgrbeiteteArrayTiere = Mathf.RoundToInt (_woerterMngr.tiereLeicht.Length * _woerterMngr.geschafftProzenttiereLeicht);
-		tempAbbgrbeiteteArrayTiere += Mathf.RoundToInt (_woerterMngr.tiereNormal.Length * _woerterMngr.geschafftProzenttiereNormal);
-		tempAbbgrbeiteteArrayTiere += Mathf.RoundToInt (_woerterMngr.tiereSchwer.Length * _woerterMngr.geschafftProzenttiereSchwer);
-		int tempAnzgesamtWoerterTiere = 0; 
-		tempAnzgesamtWoerterTiere = _woerterMngr.tiereLeicht.Length;
-		tempAnzgesamtWoerterTiere += _woerterMngr.tiereNormal.Length;
-		tempAnzgesamtWoerterTiere += _woerterMngr.tiereSchwer.Length;
-		float berProzentTiere = (float)tempAbbgrbeiteteArrayTiere / (float)tempAnzgesamtWoerterTiere;
+		int geloesteWoerterTiere = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		geloesteWoerterTiere = Mathf.RoundToInt (_woerterMngr.tiereLeicht.Length * _woerterMngr.geschafftProzenttiereLeicht);
+		geloesteWoerterTiere += Mathf.RoundToInt (_woerterMngr.tiereNormal.Length * _woerterMngr.geschafftProzenttiereNormal);
+		geloesteWoerterTiere += Mathf.RoundToInt (_woerterMngr.tiereSchwer.Length * _woerterMngr.geschafftProzenttiereSchwer);
+		int woerterGesamtTiere = 0; 
+		woerterGesamtTiere = _woerterMngr.tiereLeicht.Length;
+		woerterGesamtTiere += _woerterMngr.tiereNormal.Length;
+		woerterGesamtTiere += _woerterMngr.tiereSchwer.Length;
+		float berProzentTiere = (float)geloesteWoerterTiere / (float)woerterGesamtTiere;
 		if(berProzentTiere > 1)
 		{
 			berProzentTiere = 1;
@@ -178,15 +178,15 @@ public class Kat2Manager : MonoBehaviour {
 		GameObject.Find("ProzentTiereTxt").GetComponent<Text> ().text = (berProzentTiere*100).ToString("0")+ " %";
 
 		//Berechne Städteprozente:
-		int tempAbbgrbeiteteArrayStaedte = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
-		tempAbbgrbeiteteArrayStaedte = Mathf.RoundToInt (_woerterMngr.staedteLeicht.Length * _woerterMngr.geschafftProzentstaedteLeicht);
-		tempAbbgrbeiteteArrayStaedte += Mathf.RoundToInt (_woerterMngr.staedteNormal.Length * _woerterMngr.geschafftProzentstaedteNormal);
-		tempAbbgrbeiteteArrayStaedte += Mathf.RoundToInt (_woerterMngr.staedteSchwer.Length * _woerterMngr.geschafftProzentstaedteSchwer);
-		int tempAnzgesamtWoerterStaedte = 0; 
-		tempAnzgesamtWoerterStaedte = _woerterMngr.staedteLeicht.Length;
-		tempAnzgesamtWoerterStaedte += _woerterMngr.staedteNormal.Length;
-		tempAnzgesamtWoerterStaedte += _woerterMngr.staedteSchwer.Length;
-		float berProzentStaedte = (float)tempAbbgrbeiteteArrayStaedte / (float)tempAnzgesamtWoerterStaedte;
+		int geloesteWoerterStaedte = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		geloesteWoerterStaedte = Mathf.RoundToInt (_woerterMngr.staedteLeicht.Length * _woerterMngr.geschafftProzentstaedteLeicht);
+		geloesteWoerterStaedte += Mathf.RoundToInt (_woerterMngr.staedteNormal.Length * _woerterMngr.geschafftProzentstaedteNormal);
+		geloesteWoerterStaedte += Mathf.RoundToInt (_woerterMngr.staedteSchwer.Length * _woerterMngr.geschafftProzentstaedteSchwer);
+		int woerterGesamtStaedte = 0; 
+		woerterGesamtStaedte = _woerterMngr.staedteLeicht.Length;
+		woerterGesamtStaedte += _woerterMngr.staedteNormal.Length;
+		woerterGesamtStaedte += _woerterMngr.staedteSchwer.Length;
+		float berProzentStaedte = (float)geloesteWoerterStaedte / (float)woerterGesamtStaedte;
 		if(berProzentStaedte > 1)
 		{
 			berProzentStaedte = 1;

@@ -54,18 +54,18 @@ public class Kat3Manager : MonoBehaviour {
 		_woerterMngr.SetUebrigeWorteKat(); //Gehe auf die Prozentwerte jeder Subkategorie
 
 		//Berechne Promisprozente:
-		int tempAbbgrbeiteteArrayPromis = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		int geloesteWoerterPromis = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
 		// Each difficulty is rounded on its own. Example: 25 words at 0.5 gives 12.5, and
 		// Mathf.RoundToInt rounds that to 12 (ties go to even).
-		tempAbbgrbeiteteArrayPromis = Mathf.RoundToInt (_woerterMngr.promisLeicht.Length * _woerterMngr.geschafftProzentpromisLeicht);
-		tempAbbgrbeiteteArrayPromis += Mathf.RoundToInt (_woerterMngr.promisNormal.Length * _woerterMngr.geschafftProzentpromisNormal);
-		tempAbbgrbeiteteArrayPromis += Mathf.RoundToInt (_woerterMngr.promisSchwer.Length * _woerterMngr.geschafftProzentpromisSchwer);
-		int tempAnzgesamtWoerterPromis = 0; 
-		tempAnzgesamtWoerterPromis = _woerterMngr.promisLeicht.Length;
-		tempAnzgesamtWoerterPromis += _woerterMngr.promisNormal.Length;
-		tempAnzgesamtWoerterPromis += _woerterMngr.promisSchwer.Length;
+		geloesteWoerterPromis = Mathf.RoundToInt (_woerterMngr.promisLeicht.Length * _woerterMngr.geschafftProzentpromisLeicht);
+		geloesteWoerterPromis += Mathf.RoundToInt (_woerterMngr.promisNormal.Length * _woerterMngr.geschafftProzentpromisNormal);
+		geloesteWoerterPromis += Mathf.RoundToInt (_woerterMngr.promisSchwer.Length * _woerterMngr.geschafftProzentpromisSchwer);
+		int woerterGesamtPromis = 0; 
+		woerterGesamtPromis = _woerterMngr.promisLeicht.Length;
+		woerterGesamtPromis += _woerterMngr.promisNormal.Length;
+		woerterGesamtPromis += _woerterMngr.promisSchwer.Length;
 		// If all three promis arrays are empty this divides 0 by 0 and gives NaN.
-		float berProzentPromis = (float)tempAbbgrbeiteteArrayPromis / (float)tempAnzgesamtWoerterPromis;
+		float berProzentPromis = (float)geloesteWoerterPromis / (float)woerterGesamtPromis;
 		// The per-difficulty rounding can make the sum exceed the total, so the fraction is capped
 		// at 1.
 		if(berProzentPromis > 1)
@@ -79,15 +79,15 @@ public class Kat3Manager : MonoBehaviour {
 		GameObject.Find("ProzentPromisTxt").GetComponent<Text> ().text = (berProzentPromis*100).ToString("0")+ " %";
 
 		//Berechne Religionprozente:
-		int tempAbbgrbeiteteArrayReligion = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
-		tempAbbgrbeiteteArrayReligion = Mathf.RoundToInt (_woerterMngr.religionLeicht.Length * _woerterMngr.geschafftProzentreligionLeicht);
-		tempAbbgrbeiteteArrayReligion += Mathf.RoundToInt (_woerterMngr.religionNormal.Length * _woerterMngr.geschafftProzentreligionNormal);
-		tempAbbgrbeiteteArrayReligion += Mathf.RoundToInt (_woerterMngr.religionSchwer.Length * _woerterMngr.geschafftProzentreligionSchwer);
-		int tempAnzgesamtWoerterReligion = 0; 
-		tempAnzgesamtWoerterReligion = _woerterMngr.religionLeicht.Length;
-		tempAnzgesamtWoerterReligion += _woerterMngr.religionNormal.Length;
-		tempAnzgesamtWoerterReligion += _woerterMngr.religionSchwer.Length;
-		float berProzentReligion = (float)tempAbbgrbeiteteArrayReligion / (float)tempAnzgesamtWoerterReligion;
+		int geloesteWoerterReligion = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		geloesteWoerterReligion = Mathf.RoundToInt (_woerterMngr.religionLeicht.Length * _woerterMngr.geschafftProzentreligionLeicht);
+		geloesteWoerterReligion += Mathf.RoundToInt (_woerterMngr.religionNormal.Length * _woerterMngr.geschafftProzentreligionNormal);
+		geloesteWoerterReligion += Mathf.RoundToInt (_woerterMngr.religionSchwer.Length * _woerterMngr.geschafftProzentreligionSchwer);
+		int woerterGesamtReligion = 0; 
+		woerterGesamtReligion = _woerterMngr.religionLeicht.Length;
+		woerterGesamtReligion += _woerterMngr.religionNormal.Length;
+		woerterGesamtReligion += _woerterMngr.religionSchwer.Length;
+		float berProzentReligion = (float)geloesteWoerterReligion / (float)woerterGesamtReligion;
 		if(berProzentReligion > 1)
 		{
 			berProzentReligion = 1;
@@ -96,15 +96,15 @@ public class Kat3Manager : MonoBehaviour {
 		GameObject.Find("ProzentReligionTxt").GetComponent<Text> ().text = (berProzentReligion*100).ToString("0")+ " %";
 
 		//Berechne Sportprozente:
-		int tempAbbgrbeiteteArraySport = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
-		tempAbbgrbeiteteArraySport = Mathf.RoundToInt (_woerterMngr.sportLeicht.Length * _woerterMngr.geschafftProzentsportLeicht);
-		tempAbbgrbeiteteArraySport += Mathf.RoundToInt (_woerterMngr.sportNormal.Length * _woerterMngr.geschafftProzentsportNormal);
-		tempAbbgrbeiteteArraySport += Mathf.RoundToInt (_woerterMngr.sportSchwer.Length * _woerterMngr.geschafftProzentsportSchwer);
-		int tempAnzgesamtWoerterSport = 0; 
-		tempAnzgesamtWoerterSport = _woerterMngr.sportLeicht.Length;
-		tempAnzgesamtWoerterSport += _woerterMngr.sportNormal.Length;
-		tempAnzgesamtWoerterSport += _woerterMngr.sportSchwer.Length;
-		float berProzentSport = (float)tempAbbgrbeiteteArraySport / (float)tempAnzgesamtWoerterSport;
+		int geloesteWoerterSport = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		geloesteWoerterSport = Mathf.RoundToInt (_woerterMngr.sportLeicht.Length * _woerterMngr.geschafftProzentsportLeicht);
+		geloesteWoerterSport += Mathf.RoundToInt (_woerterMngr.sportNormal.Length * _woerterMngr.geschafftProzentsportNormal);
+		geloesteWoerterSport += Mathf.RoundToInt (_woerterMngr.sportSchwer.Length * _woerterMngr.geschafftProzentsportSchwer);
+		int woerterGesamtSport = 0; 
+		woerterGesamtSport = _woerterMngr.sportLeicht.Length;
+		woerterGesamtSport += _woerterMngr.sportNormal.Length;
+		woerterGesamtSport += _woerterMngr.sportSchwer.Length;
+		float berProzentSport = (float)geloesteWoerterSport / (float)woerterGesamtSport;
 		if(berProzentSport > 1)
 		{
 			berProzentSport = 1;
@@ -115,17 +115,17 @@ public class Kat3Manager : MonoBehaviour {
 		GameObject.Find("ProzentSportTxt").GetComponent<Text> ().text = (berProzentSport*100).ToString("0")+ " %";
 
 		//Berechne Süßigkeitenprozente:
-		int tempAbbgrbeiteteArraySuessigkeiten = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		int geloesteWoerterSuessigkeiten = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
 		// These suessigkeiten arrays and fields have to exist on the words manager, just as the
 		// other categories' do.
-		tempAbbgrbeiteteArraySuessigkeiten = Mathf.RoundToInt (_woerterMngr.suessigkeitenLeicht.Length * _woerterMngr.geschafftProzentsuessigkeitenLeicht);
-		tempAbbgrbeiteteArraySuessigkeiten += Mathf.RoundToInt (_woerterMngr.suessigkeitenNormal.Length * _woerterMngr.geschafftProzentsuessigkeitenNormal);
-		tempAbbgrbeiteteArraySuessigkeiten += Mathf.RoundToInt (_woerterMngr.suessigkeitenSchwer.Length * _woerterMngr.geschafftProzentsuessigkeitenSchwer);
-		int tempAnzgesamtWoerterSuessigkeiten = 0; 
-		tempAnzgesamtWoerterSuessigkeiten = _woerterMngr.suessigkeitenLeicht.Length;
-		tempAnzgesamtWoerterSuessigkeiten += _woerterMngr.suessigkeitenNormal.Length;
-		tempAnzgesamtWoerterSuessigkeiten += _woerterMngr.suessigkeitenSchwer.Length;
-		float berProzentSuessigkeiten = (float)tempAbbgrbeiteteArraySuessigkeiten / (float)tempAnzgesamtWoerterSuessigkeiten;
+		geloesteWoerterSuessigkeiten = Mathf.RoundToInt (_woerterMngr.suessigkeitenLeicht.Length * _woerterMngr.geschafftProzentsuessigkeitenLeicht);
+		geloesteWoerterSuessigkeiten += Mathf.RoundToInt (_woerterMngr.suessigkeitenNormal.Length * _woerterMngr.geschafftProzentsuessigkeitenNormal);
+		geloesteWoerterSuessigkeiten += Mathf.RoundToInt (_woerterMngr.suessigkeitenSchwer.Length * _woerterMngr.geschafftProzentsuessigkeitenSchwer);
+		int woerterGesamtSuessigkeiten = 0; 
+		woerterGesamtSuessigkeiten = _woerterMngr.suessigkeitenLeicht.Length;
+		woerterGesamtSuessigkeiten += _woerterMngr.suessigkeitenNormal.Length;
+		woerterGesamtSuessigkeiten += _woerterMngr.suessigkeitenSchwer.Length;
+		float berProzentSuessigkeiten = (float)geloesteWoerterSuessigkeiten / (float)woerterGesamtSuessigkeiten;
 		if(berProzentSuessigkeiten > 1)
 		{
 			berProzentSuessigkeiten = 1;
@@ -136,15 +136,15 @@ public class Kat3Manager : MonoBehaviour {
 		GameObject.Find("ProzentSuessigkeitenTxt").GetComponent<Text> ().text = (berProzentSuessigkeiten*100).ToString("0")+ " %";
 
 		//Berechne Tiereprozente:
-		int tempAbbgrbeiteteArrayTiere = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
-		tempAbbgrbeiteteArrayTiere = Mathf.RoundToInt (_woerterMngr.tiereLeicht.Length * _woerterMngr.geschafftProzenttiereLeicht);
-		tempAbbgrbeiteteArrayTiere += Mathf.RoundToInt (_woerterMngr.tiereNormal.Length * _woerterMngr.geschafftProzenttiereNormal);
-		tempAbbgrbeiteteArrayTiere += Mathf.RoundToInt (_woerterMngr.tiereSchwer.Length * _woerterMngr.geschafftProzenttiereSchwer);
-		int tempAnzgesamtWoerterTiere = 0; 
-		tempAnzgesamtWoerterTiere = _woerterMngr.tiereLeicht.Length;
-		tempAnzgesamtWoerterTiere += _woerterMngr.tiereNormal.Length;
-		tempAnzgesamtWoerterTiere += _woerterMngr.tiereSchwer.Length;
-		float berProzentTiere = (float)tempAbbgrbeiteteArrayTiere / (float)tempAnzgesamtWoerterTiere;
+		int geloesteWoerterTiere = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		geloesteWoerterTiere = Mathf.RoundToInt (_woerterMngr.tiereLeicht.Length * _woerterMngr.geschafftProzenttiereLeicht);
+		geloesteWoerterTiere += Mathf.RoundToInt (_woerterMngr.tiereNormal.Length * _woerterMngr.geschafftProzenttiereNormal);
+		geloesteWoerterTiere += Mathf.RoundToInt (_woerterMngr.tiereSchwer.Length * _woerterMngr.geschafftProzenttiereSchwer);
+		int woerterGesamtTiere = 0; 
+		woerterGesamtTiere = _woerterMngr.tiereLeicht.Length;
+		woerterGesamtTiere += _woerterMngr.tiereNormal.Length;
+		woerterGesamtTiere += _woerterMngr.tiereSchwer.Length;
+		float berProzentTiere = (float)geloesteWoerterTiere / (float)woerterGesamtTiere;
 		if(berProzentTiere > 1)
 		{
 			berProzentTiere = 1;
@@ -153,15 +153,15 @@ public class Kat3Manager : MonoBehaviour {
 		GameObject.Find("ProzentTiereTxt").GetComponent<Text> ().text = (berProzentTiere*100).ToString("0")+ " %";
 
 		//Berechne Städteprozente:
-		int tempAbbgrbeiteteArrayStaedte = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
-		tempAbbgrbeiteteArrayStaedte = Mathf.RoundToInt (_woerterMngr.staedteLeicht.Length * _woerterMngr.geschafftProzentstaedteLeicht);
-		tempAbbgrbeiteteArrayStaedte += Mathf.RoundToInt (_woerterMngr.staedteNormal.Length * _woerterMngr.geschafftProzentstaedteNormal);
-		tempAbbgrbeiteteArrayStaedte += Mathf.RoundToInt (_woerterMngr.staedteSchwer.Length * _woerterMngr.geschafftProzentstaedteSchwer);
-		int tempAnzgesamtWoerterStaedte = 0; 
-		tempAnzgesamtWoerterStaedte = _woerterMngr.staedteLeicht.Length;
-		tempAnzgesamtWoerterStaedte += _woerterMngr.staedteNormal.Length;
-		tempAnzgesamtWoerterStaedte += _woerterMngr.staedteSchwer.Length;
-		float berProzentStaedte = (float)tempAbbgrbeiteteArrayStaedte / (float)tempAnzgesamtWoerterStaedte;
+		int geloesteWoerterStaedte = 0; //Speichern der Wörter in Schwierigkeitsstufe leicht
+		geloesteWoerterStaedte = Mathf.RoundToInt (_woerterMngr.staedteLeicht.Length * _woerterMngr.geschafftProzentstaedteLeicht);
+		geloesteWoerterStaedte += Mathf.RoundToInt (_woerterMngr.staedteNormal.Length * _woerterMngr.geschafftProzentstaedteNormal);
+		geloesteWoerterStaedte += Mathf.RoundToInt (_woerterMngr.staedteSchwer.Length * _woerterMngr.geschafftProzentstaedteSchwer);
+		int woerterGesamtStaedte = 0; 
+		woerterGesamtStaedte = _woerterMngr.staedteLeicht.Length;
+		woerterGesamtStaedte += _woerterMngr.staedteNormal.Length;
+		woerterGesamtStaedte += _woerterMngr.staedteSchwer.Length;
+		float berProzentStaedte = (float)geloesteWoerterStaedte / (float)woerterGesamtStaedte;
 		if(berProzentStaedte > 1)
 		{
 			berProzentStaedte = 1;
