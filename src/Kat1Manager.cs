@@ -115,17 +115,17 @@ public class Kat1Manager : MonoBehaviour
 		
 		// The bars start their tweens at different delays between 0.4 s and 0.75 s. The delay
 		// order, not the code order, sets which bar animates first.
-		float tempProzentvalue = (float)anzahlGesuchterWorte/(float)anzahlKeyWorte;//Prozentualer Anteil der geschafften Wörter
-		if(tempProzentvalue>1)//Wenn man mehr als 100% erhält
+		float computerErmittelteProzentvalue = (float)anzahlGesuchterWorte/(float)anzahlKeyWorte;//Prozentualer Anteil der geschafften Wörter
+		if(computerErmittelteProzentvalue>1)//Wenn man mehr als 100% erhält
 		{
-			tempProzentvalue=1;//Auf 100% begrenzen
+			computerErmittelteProzentvalue=1;//Auf 100% begrenzen
 		}
 		
 		//Den resultierenden Fortschritts-Balken bekommen
-		iTween.ScaleTo(GameObject.Find("ComputerBalkenInner"), iTween.Hash("easetype", "linear", "x", tempProzentvalue*1.2f, "time", .4f, "delay", .5f));
+		iTween.ScaleTo(GameObject.Find("ComputerBalkenInner"), iTween.Hash("easetype", "linear", "x", computerErmittelteProzentvalue*1.2f, "time", .4f, "delay", .5f));
 		// GameObject.Find returns only active objects by exact name. A renamed or inactive bar or
 		// label makes it return null, which throws here.
-		GameObject.Find("ProzentComputerTxt").GetComponent<Text>().text=(tempProzentvalue*100).ToString("0")+" %";
+		GameObject.Find("ProzentComputerTxt").GetComponent<Text>().text=(computerErmittelteProzentvalue*100).ToString("0")+" %";
 
 		///////////////////////
 
