@@ -1635,9 +1635,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteBerufeLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteBerufeLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteBerufeLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteBerufeLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteBerufeLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1650,9 +1650,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteBerufeNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteBerufeNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteBerufeNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteBerufeNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteBerufeNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1665,9 +1665,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteBerufeSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteBerufeSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteBerufeSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteBerufeSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteBerufeSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1683,9 +1683,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteComicsLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteComicsLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteComicsLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteComicsLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteComicsLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1698,9 +1698,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteComicsNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteComicsNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteComicsNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteComicsNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteComicsNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1713,9 +1713,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteComicsSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteComicsSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteComicsSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteComicsSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteComicsSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1731,9 +1731,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteComputerLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteComputerLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteComputerLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteComputerLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteComputerLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1746,9 +1746,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteComputerNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteComputerNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteComputerNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteComputerNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteComputerNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1761,9 +1761,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteComputerSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteComputerSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteComputerSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteComputerSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteComputerSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1779,9 +1779,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteDStaedteLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteDStaedteLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteDStaedteLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteDStaedteLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteDStaedteLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1794,9 +1794,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteDStaedteNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteDStaedteNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteDStaedteNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteDStaedteNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteDStaedteNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1809,9 +1809,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteDStaedteSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteDStaedteSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteDStaedteSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteDStaedteSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteDStaedteSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1827,9 +1827,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteFilmLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteFilmLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteFilmLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteFilmLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteFilmLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1842,9 +1842,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteFilmNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteFilmNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteFilmNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteFilmNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteFilmNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1857,9 +1857,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteFilmSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteFilmSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteFilmSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteFilmSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteFilmSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1875,9 +1875,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteFussballLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteFussballLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteFussballLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteFussballLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteFussballLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1890,9 +1890,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteFussballNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteFussballNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteFussballNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteFussballNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteFussballNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1905,9 +1905,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteFussballSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteFussballSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteFussballSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteFussballSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteFussballSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1923,9 +1923,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteGeschichteLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteGeschichteLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteGeschichteLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteGeschichteLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteGeschichteLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1938,9 +1938,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteGeschichteNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteGeschichteNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteGeschichteNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteGeschichteNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteGeschichteNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1953,9 +1953,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteGeschichteSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteGeschichteSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteGeschichteSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteGeschichteSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteGeschichteSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1971,9 +1971,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteKoerperLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteKoerperLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteKoerperLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteKoerperLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteKoerperLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -1986,9 +1986,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteKoerperNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteKoerperNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteKoerperNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteKoerperNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteKoerperNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2001,9 +2001,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteKoerperSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteKoerperSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteKoerperSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteKoerperSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteKoerperSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2019,9 +2019,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteLaenderLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteLaenderLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteLaenderLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteLaenderLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteLaenderLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2034,9 +2034,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteLaenderNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteLaenderNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteLaenderNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteLaenderNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteLaenderNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2049,9 +2049,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteLaenderSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteLaenderSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteLaenderSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteLaenderSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteLaenderSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2067,9 +2067,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteMarkenLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteMarkenLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteMarkenLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteMarkenLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteMarkenLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2082,9 +2082,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteMarkenNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteMarkenNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteMarkenNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteMarkenNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteMarkenNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2097,9 +2097,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteMarkenSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteMarkenSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteMarkenSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteMarkenSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteMarkenSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2115,9 +2115,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteModeLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteModeLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteModeLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteModeLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteModeLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2130,9 +2130,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteModeNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteModeNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteModeNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteModeNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteModeNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2145,9 +2145,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteModeSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteModeSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteModeSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteModeSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteModeSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2163,9 +2163,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteMusikerLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteMusikerLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteMusikerLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteMusikerLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteMusikerLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2178,9 +2178,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteMusikerNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteMusikerNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteMusikerNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteMusikerNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteMusikerNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2193,9 +2193,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteMusikerSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteMusikerSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteMusikerSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteMusikerSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteMusikerSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2211,9 +2211,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteNahrungLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteNahrungLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteNahrungLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteNahrungLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteNahrungLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2226,9 +2226,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteNahrungNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteNahrungNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteNahrungNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteNahrungNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteNahrungNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2241,9 +2241,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteNahrungSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteNahrungSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteNahrungSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteNahrungSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteNahrungSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2259,9 +2259,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteNamenLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteNamenLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteNamenLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteNamenLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteNamenLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2274,9 +2274,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteNamenNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteNamenNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteNamenNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteNamenNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteNamenNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2289,9 +2289,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteNamenSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteNamenSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteNamenSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteNamenSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteNamenSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2307,9 +2307,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteNaturwLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteNaturwLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteNaturwLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteNaturwLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteNaturwLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2322,9 +2322,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteNaturwNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteNaturwNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteNaturwNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteNaturwNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteNaturwNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2337,9 +2337,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteNaturwSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteNaturwSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteNaturwSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteNaturwSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteNaturwSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2355,9 +2355,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWortePflanzenLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWortePflanzenLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWortePflanzenLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWortePflanzenLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWortePflanzenLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2370,9 +2370,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWortePflanzenNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWortePflanzenNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWortePflanzenNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWortePflanzenNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWortePflanzenNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2385,9 +2385,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWortePflanzenSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWortePflanzenSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWortePflanzenSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWortePflanzenSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWortePflanzenSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2403,9 +2403,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWortePromisLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWortePromisLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWortePromisLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWortePromisLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWortePromisLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2418,9 +2418,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWortePromisNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWortePromisNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWortePromisNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWortePromisNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWortePromisNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2433,9 +2433,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWortePromisSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWortePromisSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWortePromisSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWortePromisSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWortePromisSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2451,9 +2451,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteReligionLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteReligionLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteReligionLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteReligionLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteReligionLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2466,9 +2466,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteReligionNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteReligionNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteReligionNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteReligionNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteReligionNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2481,9 +2481,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteReligionSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteReligionSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteReligionSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteReligionSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteReligionSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2499,9 +2499,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteSportLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteSportLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteSportLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteSportLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteSportLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2514,9 +2514,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteSportNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteSportNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteSportNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteSportNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteSportNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2529,9 +2529,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteSportSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteSportSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteSportSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteSportSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteSportSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2547,9 +2547,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteStaedteLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteStaedteLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteStaedteLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteStaedteLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteStaedteLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2562,9 +2562,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteStaedteNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteStaedteNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteStaedteNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteStaedteNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteStaedteNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2577,9 +2577,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteStaedteSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteStaedteSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteStaedteSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteStaedteSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteStaedteSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2595,9 +2595,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteSuessigkeitenLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteSuessigkeitenLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteSuessigkeitenLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteSuessigkeitenLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteSuessigkeitenLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2610,9 +2610,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteSuessigkeitenNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteSuessigkeitenNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteSuessigkeitenNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteSuessigkeitenNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteSuessigkeitenNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2625,9 +2625,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteSuessigkeitenSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteSuessigkeitenSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteSuessigkeitenSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteSuessigkeitenSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteSuessigkeitenSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2643,9 +2643,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteTiereLeicht"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteTiereLeicht");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteTiereLeicht", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteTiereLeicht");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteTiereLeicht", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2658,9 +2658,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteTiereNormal"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteTiereNormal");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteTiereNormal", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteTiereNormal");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteTiereNormal", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
@@ -2673,9 +2673,9 @@ public class GameManager : MonoBehaviour
             {
                 if (PlayerPrefs.HasKey("geschaffteWorteTiereSchwer"))
                 {
-                    var arr = PlayerPrefs.GetString("geschaffteWorteTiereSchwer");
-                    arr = arr + "," + wortIndex.ToString();
-                    PlayerPrefs.SetString("geschaffteWorteTiereSchwer", arr);
+                    var geschaffteWorte = PlayerPrefs.GetString("geschaffteWorteTiereSchwer");
+                    geschaffteWorte = geschaffteWorte + "," + wortIndex.ToString();
+                    PlayerPrefs.SetString("geschaffteWorteTiereSchwer", geschaffteWorte);
                     PlayerPrefs.Save();
                 }
                 else
